@@ -1,0 +1,164 @@
+using System;
+using System.Windows.Forms;
+
+class GününSözü {
+	static string[] Sözler, KimSöyledi;
+
+	static void SözleriEkle() {
+		SozEkle("Hz. Muhammed (S.A.V.)", "Hayra vesile olan, hayrı yapan gibidir.");
+		SozEkle("Konfüçyus", "Karanlıktan şikâyet edeceğine bir mum yak!");
+		SozEkle("Ben Sweetland", "Başarı bir yolculuktur, bir varış noktası değil."); 
+		SozEkle("F.Schiller", "Böcek olmayı kabullenen, ezilince şikayet etmemeli."); 
+		SozEkle("Konfiçyüs", "Çizik elmas, çizik olmayan çakıl taşından daha iyidir."); 
+		SozEkle("Atatürk", "Vazifeyi ihmale sürükleyen merhamet, vatana ihanettir."); 
+		SozEkle("İtalyan Sözü", "Oyun bittiğinde şah da piyon da aynı kutuya atılır."); 
+		SozEkle("Japon Sözü", "Hiçbir şey bedava verilenden daha pahalı değildir."); 
+		SozEkle("Bois", "Ümidini kaybetmiş olanın başka kaybedecek şeyi yoktur."); 
+		SozEkle("Hacı Bektaş Veli", "İnsan Tanrı'ya ancak iyi işlerle ulaşabilir."); 
+		SozEkle("Ahi Evran-ı Velî", "Akıl ve ahlak ile çalışıp bizi geçen bizdendir."); 
+		SozEkle("Navajo Sözü", "Uyuma taklidi yapanı uyandırmak imkansızdır."); 
+		SozEkle("Malcolm X", "Bütün uyuyanları uyandırmaya bir tek uyanık yeter"); 
+		SozEkle("Nietzsche", "Müziği duymayanlar, dansedenleri deli sanırlar."); 
+		SozEkle("J.F.Kennedy", "Başarının babası pek çoktur, yenilgiler yetimdir."); 
+		SozEkle("Lord Acton", "Güç bozar, mutlak güç mutlaka bozar."); 
+		SozEkle("Helen Keller", "Yüzünü güneşe çeviren insan, gölge görmez."); 
+		SozEkle("Edward Gibbon", "İlerleyemeyen, gerilemeye mahkûmdur."); 
+		SozEkle("Riccoboni","Para insanı değiştirmez, sadece maskesini düşürür.");
+		SozEkle("Albert Camus","Sizi yıpratan insanlardan sessizce uzaklaşın.");
+		SozEkle("Voltaire","Her insan, yapmadığı tüm iyiliklerden suçludur.");
+		SozEkle("Marcus Aurelius","Zor sınavlar güçlü insanlar yetiştirir.");
+		SozEkle("Yunus Emre","Derdi dünya olanın, dünya kadar derdi olur.");
+		SozEkle("Mo Willems","Kendini yanlış hikayede bulursan ayrıl.");
+		SozEkle("Albert Camus","Adalet olmadan düzen olmaz");
+		SozEkle("Fenelon","Ne kadar uzun anlatırsan, o kadar az hatırlanır.");
+		SozEkle("Atasözü","Ağacın meyvesi olunca, başını aşağı eğer.");
+		SozEkle("La erdi","Doğru ile eğri arasında bir taraf olan, bertaraf olur.");
+		SozEkle("Latin Sözü","İnsan yaşadığı yerde değil sevdigi yerdedir.");
+		SozEkle("Rus Atasözü","Akıl doğuştandır aptallık öğrenilir!");
+		SozEkle("Henry Ford","Hata değil çare bulun.");
+		SozEkle("La Rochefoucauld","Başarılarını gizlemek en büyük başarıdır.");
+		SozEkle("Greville","İnsanı kendisi kadar kimse kandıramaz.");
+		SozEkle("Heredot","Acınmaktansa kıskanılmak daha iyidir.");
+		SozEkle("C.Colton","Alkış zayıfların amacı ve sonudur.");
+		SozEkle("Emerson","Alkışı en sessiz karşılayan, alkışı haketmiş demektir.");
+		SozEkle("Atatürk","Genç fikirler demek, gerçek fikirler demektir.");
+		SozEkle("Goethe","İnsan, ancak sevdiğinden bir şey öğrenir.");
+		SozEkle("Tolstoy","En güçlü savaşçılar sabır ve zamandır.");
+		SozEkle("Bishop Cumberland","Yıpranmak paslanmaktan iyidir.");
+		SozEkle("Mevlana","Ayıpsız dost arayan dostsuz kalır.");
+		SozEkle("Gaziantep Özdeyişi","Davacının aptalı derdini mübaşire anlatır!");
+		SozEkle("Lukianos","Kaptanın ustalığı deniz durgunken anlaşılmaz.");
+		SozEkle("Kant","Bir şeyi herkesin yapmasını istiyorsan yap.");
+		SozEkle("John Lyly","Ağzında bal olan arının, kuyruğunda iğnesi vardır.");
+		SozEkle("Seneca","Başlayan herşey biter.");
+		SozEkle("A.France","Az anlamak, ters anlamaktan iyidir.");
+		SozEkle("Atatürk","Söz konusu vatansa, gerisi teferruattır.");
+		SozEkle("Ege CANSEN","Doğru ile yanlışın ortalaması yanlıştır.");
+		SozEkle("Jorneille","Dedikodu, basit ruhlu insanların eğlencesidir.");
+		SozEkle("P. Syrus","Allah, dolu ellere değil, temiz ellere bakar.");
+		SozEkle("Balzac","Aşk, duyguların şiiridir.");
+		SozEkle("Roosevelt","Ayakta ölmek, diz üstü yaşamaktan iyidir.");
+		SozEkle("Hz.Ali","Eğri cetvelden doğru çizgi çıkmaz.");
+		SozEkle("H.Clausen","Öğrenmek pahalıdır ama cehalet çok daha pahalıdır.");
+		SozEkle("C.Bernard","Aradığını bilmeyen bulduğunu anlayamaz.");
+		SozEkle("Mevlana","Kargalar ötmeye başlayınca bülbüller susar.");
+		SozEkle("Tolstoy","Güzel olan sevgili değil, sevgili olan güzeldir.");
+		SozEkle("Çin Sözü","Size gül veren elde her zaman biraz koku kalır.");
+		SozEkle("Murphy","Doğruysan kimse hatırlamaz, yanlışsan kimse unutmaz.");
+		SozEkle("Franklin","Ceza topaldır, ama er-geç hedefine ulaşır.");
+		SozEkle("Eflatun","Bilirken susmak, bilmezken söylemek kadar çirkindir.");
+		SozEkle("Victor Hugo","Felaket, zekayı eğitir.");
+		SozEkle("Mevlana","Mum, başka bir mumu yakmakla ışığını yitirmez.");
+		SozEkle("Sentius","Dünyada herkesin bir öyküsü vardır.");
+		SozEkle("Atasözü","Keser döner sap döner, gün gelir hesap döner.");
+		SozEkle("Harry Truman","Tilki, kümesi iyi tanıyor diye bekçi yapılır mı?");
+		SozEkle("Montaigne","Bazı yenilgiler zaferden daha zevklidir.");
+		SozEkle("Sadi","Yalan söylemek kılıç darbesi gibidir, yara geçse de izi kalır.");
+		SozEkle("A. Jodorowsky","Kafeste büyüyen kuşlar, uçmayı hastalık sanır.");
+		SozEkle("Platon -Eflatun-","Nefsinin öğretmeni, vicdanının öğrencisi ol.");
+		SozEkle("Joel Harris","Önce öğren, sonra düşün.");
+		SozEkle("Jean Ingelow","Konuşan eker, dinleyen biçer.");
+		SozEkle("Harrison Rhodes","Amaca giden yol zekadan geçer.");
+		SozEkle("Friedrich Nietzsche","İyi ahlak ölümsüzdür.");
+		SozEkle("Johann Goethe","Günlük fırtınalar ahlakı takviye eder.");
+		SozEkle("Ludwig van Beethoven","Çocuklarınıza paradan çok ahlak verin.");
+		SozEkle("Paiute Sözü","Karnı aç olanın duası kısa olur.");
+		SozEkle("Atasözü","Her şeyin yenisi, dostun eskisi makbuldür.");
+		SozEkle("Thomas Fuller","Göz kendisinden başka her şeyi görür.");
+		SozEkle("Don Marquis","İyimser fazla deneyimi olmayan insandır.");
+		SozEkle("Seneca","Hafif acılar konuşabilir ama derin acılar dilsizdir.");
+		SozEkle("Bacon","Acı, bilgidir; bilgi, güçtür.");
+		SozEkle("Montaigne","Bütün günler ölüme gideriz, son gün ona ulaşırız.");
+		SozEkle("Schiller","Bağışlamak ve unutmak iyi kişilerin öç almasıdır.");
+		SozEkle("Atatürk","Başarı, başaracağım diyenlerindir.");
+		SozEkle("Montesquieu","Az düşünen çok konuşur.");
+		SozEkle("Albert Samin","Hırs uçar, zevk koşar, akıl yürür.");
+		SozEkle("Seneca","Aza sahip oIan değiI, çok isteyen fakirdir.");
+		SozEkle("Krisnamurti","Alçakgönüllülük, sevgi ve zekanın özüdür.");
+		SozEkle("Bernard Shaw","Tecrübe, insanların hatalarına verdikleri isimdir.");
+		SozEkle("Stefan Zweig","Birini aldatan ötekini de aldatır.");
+		SozEkle("A.Parrish","Alışkanlık, anahtarı yitirilmiş bir kelepçedir.");
+		SozEkle("Andre Gide","Anı yazmak, ölümün elinden bir şeyler koparmaktır.");
+		SozEkle("Emerson","Anlaşılmak bir lükstür.");
+		SozEkle("Walter Savage Landor","Adaletin gecikmesi adaletsizliktir.");
+		SozEkle("Sentius","Bağışla ve unut, ama kimseye teslim olma.");
+		SozEkle("Viktor Hugo","Kadınlar zayıftır; ama analar kuvvetlidir!");
+		SozEkle("Antoine De Salle","Aşk, iki kişilik bencilliktir.");
+		SozEkle("John Locke","Kanunun bittiği yerde karmaşa başlar.");
+		SozEkle("Sioux Sözü","Kurbağa içinde yaşadığı havuzu içip bitirmez.");
+		SozEkle("Voltaire","Kendini akıllı sanan herkes aptaldır.");
+		SozEkle("Paul Valery","Sertlik bir çeşit aptallıktır.");
+		SozEkle("Bizet","Aşk, çingene çocuğudur yasa tanımaz.");
+		SozEkle("Mevlana","Aşığın bütün gizemleri ortadadır.");
+		SozEkle("Balzac","Gerçek aşk belleklerde yaşar.");
+		SozEkle("Sentius","Bu dünyada bırakacağın en büyük miras dürüstlüktür.");
+		SozEkle("Antoine Bret","Aşkın ilk soluğu, mantığın son soluğudur.");
+		SozEkle("Konfiçyüs","Güneşin sana ulaşmasını istiyorsan, gölgeden çık.");
+		SozEkle("Horatius","Başlamak bitirmenin yarısıdır.");
+		SozEkle("Zuni Sözü","Karanlık olduktan sonra bütün kediler leopardır.");
+		SozEkle("Issac Watts","Şeytan işlerini gördürmek için işsiz elleri seçer.");
+		SozEkle("Şaman Öğretisi","Ders, sen öğrenene kadar devam eder.");
+		SozEkle("Eflatun","Batıl inanç zayıf kafaların dinidir.");
+		SozEkle("George Sand","Bencil, her yerde yalnızdır.");
+		SozEkle("Shawnee Sözü","Herkesin yargıcı kendisidir.");
+		SozEkle("Rousseau","Ağır söz veren, hızlı iş yapar");
+		SozEkle("Sentius","Çevrene önerilerde bulun ama hükmetme.");
+		SozEkle("Bacon","Dosta söylenen sevinç iki kat olur, acı ise yarıya iner.");
+		SozEkle("Balzac","İyi dostluklar hesapsız kurulurlar.");
+		SozEkle("Iowa Sözü","Cesur kişi bir kere, korkak birçok kere ölür.");
+		SozEkle("Einstein","Düşlemek, bilmekten daha önemlidir.");
+		SozEkle("Che Guavera","Herkes, düşlerinin büyüklüğü kadar özgürdür.");
+		SozEkle("Balzac","Düşünmek görmektir.");
+		SozEkle("B.Brecht","Bilip de susan ahlaksızdır.");
+		SozEkle("Saint Beuve","Eski şarap, eski kitap, eski dost.");
+		SozEkle("S.J.Lec","Kaynağa ulaşmak için akıntıya karşı yüzmek gerekir.");
+		SozEkle("W. Wander","Küçük hırsız asılır, büyük hırsıza selam çakılır.");
+		SozEkle("Voltaire","Gözyaşları acının sessiz sözleridir.");
+		SozEkle("Seneca","Konuşmak, aklın dilidir.");
+		SozEkle("Joliot Corie","Gerçek, izinsiz dolaşır.");
+		SozEkle("Aristo","Alçakta olan kimse düşmekten korkmaz.");
+	}
+
+	public static void GününGözü(Label L) {
+		Sözler = new string[] { };
+		KimSöyledi = new string[] { };
+		SözleriEkle();
+		L.Text = GününSözüÖğren();
+	}
+
+	static string GününSözüÖğren() {
+		int i = Genel.GünSayisi(new DateTime(2022, 10, 24), DateTime.Now);
+		if (i < 0) i = 0;
+		int uz = Sözler.Length;
+		while (i >= uz) i -= uz;
+		return Sözler[i] + " (" + KimSöyledi[i] + ")";
+	}
+
+	static void SozEkle(string Söyleyen, string Söz) {
+		int i = Sözler.Length;
+		Array.Resize(ref Sözler, i + 1);
+		Array.Resize(ref KimSöyledi, i + 1);
+		Sözler[i] = Söz;
+		KimSöyledi[i] = Söyleyen;
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+
+class Harici_Belge {
+	static string YerelDosya = "", Belge = "";
+
+	public static void Dosya(string Dosya, string Uzanti = "Pdf") {
+		Cursor.Current = Cursors.WaitCursor;
+		string Uzak = Dradeto_Adres.UrlDosya;
+		YerelDosya = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Dradeto\\LannoNo\\Belge\\";
+
+		if(Uzanti == "Pdf") { YerelDosya += "Pdf\\"; Uzak += "Pdf/"; }
+		else if(Uzanti == "Excel") { YerelDosya += "Excel\\"; Uzak += "Excel/"; }
+		else if(Uzanti == "Word") { YerelDosya += "Word\\"; Uzak += "Word/"; }
+		else if(Uzanti == "Monografi") { YerelDosya += "Monografi\\"; Uzak += "Pdf/Monografi/"; }
+		else if(Uzanti == "Sunum") { YerelDosya += "Sunum\\"; Uzak += "Sunum/"; }
+		else if(Uzanti == "Sirküler") { YerelDosya += "Pdf\\Sirkuler\\"; Uzak += "Pdf/Sirkuler/"; }
+		else { YerelDosya += "Diger\\"; Uzak += "Diger/"; }
+
+		Belge = Dosya;
+		YerelDosya += Belge;
+		Uzak += Belge;
+
+		if(Genel.GüncelDeğil(YerelDosya, Uzak)) {
+			WebClient dw = new WebClient();
+			try {
+				Genel.KlasörOluştur(Path.GetDirectoryName(YerelDosya));
+				Genel.DosyaSil(YerelDosya);
+				dw.DownloadFileCompleted += new AsyncCompletedEventHandler(Yükleme_Bitti);
+				dw.DownloadFileAsync(new Uri(Uzak), YerelDosya);
+			}
+			catch { }
+		}
+		else Process.Start(YerelDosya);
+	}
+
+	static void Yükleme_Bitti(object sender, AsyncCompletedEventArgs e) {
+		if(Genel.DosyaVar(YerelDosya)) Process.Start(YerelDosya);
+		else Genel.Uyar(Belge + " isimli dosya indirilemedi!" + "\n\nİnternet bağlantınızın en azından bir seferlik sorunsuz olması gerekir.", "Hata", "");
+	}
+}

@@ -1,0 +1,18 @@
+internal partial class Menuler
+{
+    [System.Serializable]
+    public struct Menu_
+    {
+        public string Ad;
+        public string Simge;
+        public int Kategori;
+        public int Konum;
+        public bool Göster;
+
+        public override string ToString()
+        {
+            // Strips every '&' so mnemonic markers don't show; a null Ad throws here.
+            return Ad.Replace("&","");
+        }
+    }
+}
