@@ -7,6 +7,12 @@ class Ana
 {
     public static string YardimDosyasi = PrgA.ÇalişmaKlasörü + @"Veri\Help.Hlp";
 
+    [STAThread]
+    static void Main()
+    {
+        if (PrgA.IlkBaşlama()) Application.Run(new LannoNo.FrmAna());
+    }
+
     public static void Bitir(string Mesaj="")
     {
         string KlasorIndirilen = PrgA.ÇalişmaKlasörü + "Indirilen";

@@ -15,4 +15,9 @@ internal partial class Menuler
             return Ad.Replace("&","");
         }
     }
+
+    public static System.Drawing.Image ImgAl(string Simge)
+    {
+        return (System.Drawing.Image)LannoNo.Properties.Resources.ResourceManager.GetObject(Simge);
+    }
 }

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
-namespace Dradeto
-{
   partial class Menuler
   {
     public static bool GününSözüGöster;
@@ -143,4 +141,3 @@ namespace Dradeto
       }
     }
   }
-}
