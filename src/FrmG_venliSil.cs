@@ -220,7 +220,7 @@ public class FrmGüvenliSil : Form
 			byte[] Bytes = YazilacakVeri((int)Boy);
 			for (int i = 0; i <= DöngüSayı - 1; i++)
 			{
-				Ek.SüreçBaşlat(Süreç_2, i);
+				Ek.SüreçGöster(Süreç_2, i);
 				File.WriteAllBytes(TamAd, Bytes);
 			}
 			Süreç_2.Visible = false;

@@ -1,0 +1,152 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BoxUI.FrmResimTüret;
+using Xunit;
+
+public class AracTestleri : Test
+{
+    static string ResimYaz(string Klasör, int En, int Boy)
+    {
+        string Dosya = Klasör + "kaynak.png";
+        using (Bitmap B = new Bitmap(En, Boy))
+        {
+            using (Graphics G = Graphics.FromImage(B))
+            {
+                G.Clear(Color.Navy);
+                G.FillRectangle(Brushes.Orange, 0, 0, En / 2, Boy / 2);
+            }
+            B.Save(Dosya, ImageFormat.Png);
+        }
+        return Dosya;
+    }
+
+    static byte[] Baş(string Dosya, int Uzunluk) => File.ReadAllBytes(Dosya).Take(Uzunluk).ToArray();
+
+    [Fact]
+    public void Resim_turetme_kaynagi_olcekler_onizler_yuvarlar_ve_kaydeder()
+    {
+        string Klasör = GeçiciKlasör();
+        string Kaynak = ResimYaz(Klasör, 900, 600);
+        FrmResimTüret F = new FrmResimTüret();
+        F.Show();
+        Yanıtla(F.BtnYükle.PerformClick, Kaynak);
+        PictureBox Kutu = Alan<PictureBox>(F, "RKutu"), Önizleme = Alan<PictureBox>(F, "RIzle");
+        Assert.Equal(new Size(450, 300), Kutu.Size);
+        Assert.Equal(2f, Alan<float>(F, "Ölçek"));
+        Assert.InRange(((Bitmap)Kutu.Image).GetPixel(10, 10).A, 85, 93);
+
+        F.CmbBoyut.SelectedItem = "300 x 250";
+        Assert.Equal(new Size(300, 250), Önizleme.Image.Size);
+        Assert.Equal(new Size(150, 166), Önizleme.Size);
+        Assert.InRange(((Bitmap)Önizleme.Image).GetPixel(0, 0).A, 250, 255);
+        F.ChkKare.Checked = false;
+        Assert.Equal(0, ((Bitmap)Önizleme.Image).GetPixel(0, 0).A);
+        Assert.InRange(((Bitmap)Önizleme.Image).GetPixel(150, 125).A, 250, 255);
+
+        var Mesajlar = Yanıtla(F.BtnKaydet.PerformClick, Klasör + "sonuc.png");
+        Mesajlar.AddRange(Yanıtla(F.BtnKaydet.PerformClick, Klasör + "sonuc.jpg"));
+        Assert.Equal(new[] { "Resim Kaydedildi.", "Resim Kaydedildi." }, Mesajlar);
+        Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, Baş(Klasör + "sonuc.png", 4));
+        Assert.Equal(new byte[] { 0xFF, 0xD8 }, Baş(Klasör + "sonuc.jpg", 2));
+        F.Close();
+    }
+
+    [Fact]
+    public void Format_donusturucu_resmi_secilen_bicimde_yazar_ve_resim_olmayani_reddeder()
+    {
+        string Klasör = GeçiciKlasör();
+        File.WriteAllText(Klasör + "not.txt", "resim değil");
+        FrmDönüştür F = new FrmDönüştür();
+        F.Show();
+        var Mesajlar = Yanıtla(F.BtnSeç.PerformClick, Klasör + "not.txt");
+        Assert.Equal(new[] { "\"not.txt\" bir resim dosyası değil!" }, Mesajlar);
+        Assert.False(F.BtnDönüştür.Enabled);
+
+        Yanıtla(F.BtnSeç.PerformClick, ResimYaz(Klasör, 64, 48));
+        foreach (var (Biçim, Tür, İmza) in new[] { ("bmp", ImageFormat.Bmp, new byte[] { (byte)'B', (byte)'M' }), ("jpg", ImageFormat.Jpeg, new byte[] { 0xFF, 0xD8 }) })
+        {
+            F.CmbBiçim.SelectedItem = Biçim;
+            Mesajlar = Yanıtla(F.BtnDönüştür.PerformClick, Klasör + "sonuc." + Biçim);
+            Assert.Equal(new[] { "Dosya dönüştürüldü." }, Mesajlar);
+            Assert.Equal(İmza, Baş(Klasör + "sonuc." + Biçim, 2));
+            using (Image Okunan = Image.FromFile(Klasör + "sonuc." + Biçim))
+            {
+                Assert.Equal(Tür, Okunan.RawFormat);
+                Assert.Equal(new Size(64, 48), Okunan.Size);
+            }
+        }
+        F.Close();
+    }
+
+    [Fact]
+    public void Hakkinda_lisans_sahibini_ve_deneme_ya_da_kalan_sureyi_gosterir()
+    {
+        PrgA.Abone = new PrgA.Abone_ { AdSoyad = "Ali Veli", Unvan = "SMMM", Test = true };
+        FrmHakkinda F = new FrmHakkinda();
+        F.Show();
+        Assert.Equal("LannoNo 1.0.0", F.LblProgram.Text);
+        Assert.Equal("Ali Veli", F.LblSahip.Text);
+        Assert.Equal("SMMM", F.LblUnvan.Text);
+        Assert.Equal("Deneme sürümü", F.LblDurum.Text);
+        F.Close();
+
+        PrgA.Abone = new PrgA.Abone_ { AdSoyad = "Ali Veli", Lisans_Kalan = 30, Bitir_Tarih = new DateTime(2027, 1, 13) };
+        F = new FrmHakkinda();
+        F.Show();
+        Assert.Equal("Kalan süre: 30 gün (Bitiş: 13.01.2027)", F.LblDurum.Text);
+        F.Close();
+    }
+
+    [Fact]
+    public void Bilgisayar_bilgileri_bilgisayarin_adini_ve_cihaz_kimligini_gosterir()
+    {
+        FrmBilgisayar F = new FrmBilgisayar();
+        F.Show();
+        Assert.Contains("Bilgisayar Adı: " + Environment.MachineName, F.TxtBilgi.Lines);
+        Assert.Contains("Cihaz Kimliği: " + Ek2.CihazTanim(), F.TxtBilgi.Lines);
+        Assert.True(F.TxtBilgi.ReadOnly);
+        F.Close();
+    }
+
+    [Fact]
+    public void Guvenli_silme_dosyanin_uzerine_yazip_iz_birakmadan_siler()
+    {
+        string Klasör = GeçiciKlasör();
+        File.WriteAllText(Klasör + "gizli.txt", "gizli bilgi");
+        FrmGüvenliSil F = new FrmGüvenliSil();
+        F.Show();
+        Type DosyaTürü = typeof(FrmGüvenliSil).GetNestedType("_Dosya", BindingFlags.NonPublic);
+        object Dosya = Activator.CreateInstance(DosyaTürü);
+        DosyaTürü.GetField("Ad").SetValue(Dosya, "gizli.txt");
+        DosyaTürü.GetField("TamAd").SetValue(Dosya, Klasör + "gizli.txt");
+        Çağır(F, "DosyayiSil", Dosya);
+        Assert.Empty(Directory.GetFileSystemEntries(Klasör));
+        F.Close();
+    }
+
+    [Fact]
+    public void Guvenli_silme_onay_ve_secili_dosya_olmadan_ilerlemez()
+    {
+        string Klasör = GeçiciKlasör();
+        FrmGüvenliSil F = new FrmGüvenliSil();
+        F.Show();
+        foreach (string Ad in new[] { "a.txt", "b.txt" })
+            Çağır(F, "DosyaEkle", Klasör + Ad);
+        typeof(FrmGüvenliSil).GetField("Aşama", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(F, 1);
+        Çağır(F, "AşamasınaGöreEkran");
+        Çağır(F, "ListeSeçim", true);
+        Assert.Equal("Seçilen Dosyalar (2) Silinecektir!", F.LblÜst.Text);
+        Assert.False(F.BtnIleri.Enabled);
+        F.ChkOnay.Checked = true;
+        Assert.True(F.BtnIleri.Enabled);
+        F.BtnEksi.PerformClick();
+        Assert.False(F.BtnIleri.Enabled);
+        Assert.Equal("Seçilen Dosyalar (0) Silinecektir!", F.LblÜst.Text);
+        F.Close();
+    }
+}
