@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BoxUI.FrmResimTüret;
 using Xunit;
@@ -114,39 +113,29 @@ public class AracTestleri : Test
     }
 
     [Fact]
-    public void Guvenli_silme_dosyanin_uzerine_yazip_iz_birakmadan_siler()
+    public void Guvenli_silme_onaylanan_dosyanin_uzerine_yazip_iz_birakmadan_siler()
     {
         string Klasör = GeçiciKlasör();
         File.WriteAllText(Klasör + "gizli.txt", "gizli bilgi");
         FrmGüvenliSil F = new FrmGüvenliSil();
         F.Show();
-        Type DosyaTürü = typeof(FrmGüvenliSil).GetNestedType("_Dosya", BindingFlags.NonPublic);
-        object Dosya = Activator.CreateInstance(DosyaTürü);
-        DosyaTürü.GetField("Ad").SetValue(Dosya, "gizli.txt");
-        DosyaTürü.GetField("TamAd").SetValue(Dosya, Klasör + "gizli.txt");
-        Çağır(F, "DosyayiSil", Dosya);
-        Assert.Empty(Directory.GetFileSystemEntries(Klasör));
-        F.Close();
-    }
-
-    [Fact]
-    public void Guvenli_silme_onay_ve_secili_dosya_olmadan_ilerlemez()
-    {
-        string Klasör = GeçiciKlasör();
-        FrmGüvenliSil F = new FrmGüvenliSil();
-        F.Show();
-        foreach (string Ad in new[] { "a.txt", "b.txt" })
-            Çağır(F, "DosyaEkle", Klasör + Ad);
-        typeof(FrmGüvenliSil).GetField("Aşama", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(F, 1);
-        Çağır(F, "AşamasınaGöreEkran");
-        Çağır(F, "ListeSeçim", true);
-        Assert.Equal("Seçilen Dosyalar (2) Silinecektir!", F.LblÜst.Text);
+        F.RB_1.Checked = true;
+        Yanıtla(F.BtnIleri.PerformClick, Klasör + "gizli.txt");
+        Assert.Equal(1, F.LstDosya.CheckedItems.Count);
         Assert.False(F.BtnIleri.Enabled);
         F.ChkOnay.Checked = true;
         Assert.True(F.BtnIleri.Enabled);
+        Assert.Equal("Seçilen Dosyalar (1) Silinecektir!", F.LblÜst.Text);
         F.BtnEksi.PerformClick();
         Assert.False(F.BtnIleri.Enabled);
-        Assert.Equal("Seçilen Dosyalar (0) Silinecektir!", F.LblÜst.Text);
+        F.BtnArti.PerformClick();
+        Assert.True(F.BtnIleri.Enabled);
+
+        var Mesajlar = Yanıtla(F.BtnIleri.PerformClick);
+        Assert.Equal(2, Mesajlar.Count);
+        Assert.Equal("Silme Tamamlandı...", Mesajlar[1]);
+        Assert.Empty(Directory.GetFileSystemEntries(Klasör));
+        Assert.Equal("Ne Yapmak İstiyorsunuz?", F.LblÜst.Text);
         F.Close();
     }
 }

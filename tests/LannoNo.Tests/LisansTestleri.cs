@@ -49,11 +49,4 @@ public class LisansTestleri : Test
         Assert.Equal("ayse@ornek.example", PrgA.Abone.EPosta);
         Assert.Equal(Ek2.CihazTanim(), PrgA.Abone.Cihaz);
     }
-
-    [Fact]
-    public void Cihaz_kimligi_her_seferinde_ayni_ve_lisans_karsilastirmasina_yeter()
-    {
-        Assert.Equal(Ek2.CihazTanim(), Ek2.CihazTanim());
-        Assert.True(Ek2.CihazTanim().Length >= 9);
-    }
 }

@@ -61,7 +61,8 @@ public abstract class Test
     /// <summary>
     /// Runs a UI action under the program's message loop context and answers the modal windows
     /// it opens, from a timer on the same thread: a file dialog gets the next of Dosyalar and is
-    /// accepted, a message box is closed. Returns what each message box said.
+    /// accepted, a message box is answered with its first button (OK, Yes). Returns what each
+    /// message box said.
     /// </summary>
     protected static List<string> Yanıtla(Action İş, params string[] Dosyalar)
     {
@@ -78,7 +79,7 @@ public abstract class Test
                 if (F.GetType().Name == "MessageBoxForm")
                 {
                     Mesajlar.Add(Alan<string>(F, "msgbox_text"));
-                    F.Close();
+                    Alan<Button[]>(F, "buttons")[0].PerformClick();
                 }
                 else if (F.GetType().Name == "DialogForm")
                 {
