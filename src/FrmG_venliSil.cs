@@ -14,9 +14,13 @@ public class FrmGüvenliSil : Form
 
 	/// <summary>
 	/// This is empty unless a folder was chosen. When it is set, that folder is deleted after its
-	/// files.
+	/// files, once every one of them was checked and wiped.
 	/// </summary>
 	string SilinecekKlasör = "";
+	/// <summary>
+	/// The full paths of the files whose wipe failed in this run, each on a line of its own.
+	/// </summary>
+	string Silinemeyenler = "";
 	string TempKlasör = "_Sil_GD_001";
 	int Aşama;
 	double Toplam;
@@ -132,6 +136,7 @@ public class FrmGüvenliSil : Form
 		{
 			// The maximum is count - 1 because the bar is set to the zero-based index i.
 			Ek.SüreçBaşlat(Süreç, LstDosya.CheckedItems.Count - 1);
+			Silinemeyenler = "";
 			for (int i = 0; i <= LstDosya.CheckedItems.Count - 1; i++)
 			{
 				Ek.SüreçGöster(Süreç, i);
@@ -139,14 +144,15 @@ public class FrmGüvenliSil : Form
 				Application.DoEvents();
 			}
 			Süreç.Visible = false;
-			// The chosen folder is removed only after all the files inside it have been processed.
-			if ((!string.IsNullOrEmpty(SilinecekKlasör))) Genel.KlasörüSil(SilinecekKlasör);
+			// The chosen folder is removed only after all the files inside it have been wiped. A file
+			// left unchecked or one whose wipe failed keeps the folder.
+			if ((!string.IsNullOrEmpty(SilinecekKlasör)) && Silinemeyenler == "" && LstDosya.CheckedItems.Count == LstDosya.Items.Count) Genel.KlasörüSil(SilinecekKlasör);
 			//Bitince Kapat
 			if (ChkSonra.Checked)
 				Ek.WindowsuKapat();
 			else
 			{
-				MessageBox.Show("Silme Tamamlandı...");
+				MessageBox.Show(Silinemeyenler == "" ? "Silme Tamamlandı..." : "Şu dosyalar silinemedi:" + Silinemeyenler);
 				Aşama = 0;
 				AşamasınaGöreEkran();
 			}
@@ -217,7 +223,7 @@ public class FrmGüvenliSil : Form
 			Ek.SüreçBaşlat(Süreç_2, DöngüSayı);
 			// The pattern is built once at the file's length and written on every pass, so each
 			// pass writes the same bytes over the whole file.
-			byte[] Bytes = YazilacakVeri((int)Boy);
+			byte[] Bytes = YazilacakVeri(checked((int)Boy));
 			for (int i = 0; i <= DöngüSayı - 1; i++)
 			{
 				Ek.SüreçGöster(Süreç_2, i);
@@ -236,6 +242,7 @@ public class FrmGüvenliSil : Form
 		}
 		catch
 		{
+			Silinemeyenler += "\n" + TamAd;
 		}
 	}
 
@@ -452,6 +459,7 @@ public class FrmGüvenliSil : Form
 		}
 		Boy = new Size(575 - Konum.X, 60);
 		R = new Rectangle(Konum, Boy);
+		Renk.Dispose();
 		Renk = new SolidBrush(LblBoş.BackColor);
 		Grafik.FillRectangle(Renk, R);
 
@@ -459,9 +467,11 @@ public class FrmGüvenliSil : Form
 		Konum = new Point(575 - T, 40);
 		Boy = new Size(T, 60);
 		R = new Rectangle(Konum, Boy);
+		Renk.Dispose();
 		Renk = new SolidBrush(LblSüphe.BackColor);
 		Grafik.FillRectangle(Renk, R);
 
+		Renk.Dispose();
 		Grafik.Dispose();
 	}
 

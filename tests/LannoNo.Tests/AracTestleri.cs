@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -136,6 +137,35 @@ public class AracTestleri : Test
         Assert.Equal("Silme Tamamlandı...", Mesajlar[1]);
         Assert.Empty(Directory.GetFileSystemEntries(Klasör));
         Assert.Equal("Ne Yapmak İstiyorsunuz?", F.LblÜst.Text);
+        F.Close();
+    }
+
+    [Fact]
+    public void Guvenli_silme_klasorde_birakilan_ya_da_silinemeyen_dosyayi_ve_klasoru_korur()
+    {
+        string Klasör = GeçiciKlasör();
+        FrmGüvenliSil F = new FrmGüvenliSil();
+        F.Show();
+        Func<string[], List<string>> KlasörüSil = Bırakılan =>
+        {
+            F.RB_2.Checked = true;
+            Yanıtla(F.BtnIleri.PerformClick, Klasör);
+            for (int i = 0; i < F.LstDosya.Items.Count; i++)
+                F.LstDosya.SetItemChecked(i, !Bırakılan.Contains(F.LstDosya.Items[i].ToString()));
+            F.ChkOnay.Checked = true;
+            return Yanıtla(F.BtnIleri.PerformClick);
+        };
+        File.WriteAllText(Klasör + "sil.txt", "gizli");
+        File.WriteAllText(Klasör + "kalsin.txt", "kalsın");
+        Assert.Equal("Silme Tamamlandı...", KlasörüSil(new[] { "kalsin.txt" })[1]);
+        Assert.Equal(new[] { Klasör + "kalsin.txt" }, Directory.GetFiles(Klasör));
+        Assert.Equal("kalsın", File.ReadAllText(Klasör + "kalsin.txt"));
+
+        List<string> Mesajlar;
+        using (File.Open(Klasör + "kalsin.txt", FileMode.Open, FileAccess.Read, FileShare.None))
+            Mesajlar = KlasörüSil(new string[0]);
+        Assert.Equal("Şu dosyalar silinemedi:\n" + Klasör + "kalsin.txt", Mesajlar[1]);
+        Assert.True(File.Exists(Klasör + "kalsin.txt"));
         F.Close();
     }
 }

@@ -60,8 +60,8 @@ public abstract class Test
 
     /// <summary>
     /// Runs a UI action under the program's message loop context and answers the modal windows
-    /// it opens, from a timer on the same thread: a file dialog gets the next of Dosyalar and is
-    /// accepted, a message box is answered with its first button (OK, Yes). Returns what each
+    /// it opens, from a timer on the same thread: a file or folder dialog gets the next of Dosyalar
+    /// and is accepted, a message box is answered with its first button (OK, Yes). Returns what each
     /// message box said.
     /// </summary>
     protected static List<string> Yanıtla(Action İş, params string[] Dosyalar)
@@ -84,6 +84,12 @@ public abstract class Test
                 else if (F.GetType().Name == "DialogForm")
                 {
                     object Diyalog = Alan<object>(F, "owner");
+                    if (Diyalog is FolderBrowserDialog Klasör)
+                    {
+                        Klasör.SelectedPath = Sıra.Dequeue();
+                        Alan<Button>(Diyalog, "okButton").PerformClick();
+                        continue;
+                    }
                     Alan<ComboBox>(Diyalog, "fileNameComboBox").Text = Sıra.Dequeue();
                     Alan<Button>(Diyalog, "openSaveButton").PerformClick();
                 }
