@@ -15,7 +15,10 @@ class Harici_Program {
 		WebClient wc = new WebClient();
 
 		try {
-			byte[] Byt = wc.DownloadData(Dradeto_Adres.UrlKök + "LannoNo/Yavru/" + Program + "_md5.txt");
+			// Without the site, a program downloaded before starts as it is.
+			byte[] Byt = null;
+			try { Byt = wc.DownloadData(Dradeto_Adres.UrlKök + "LannoNo/Yavru/" + Program + "_md5.txt"); }
+			catch { if(!Genel.DosyaVar(Calistir)) throw; }
 			if(Byt != null) {
 				if(Genel.ByteMetneÇevir(Byt) != Genel.HashHesapla(Calistir, "Md5", "Hex")) {
 					new FrmIndir(Program, true).ShowDialog();

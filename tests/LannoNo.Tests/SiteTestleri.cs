@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -31,6 +32,13 @@ public class SiteTestleri : Test
             Assert.Contains("Thp -|dradeto_res|", Çıktı);
             Assert.Equal(File.ReadAllBytes(Yavru), File.ReadAllBytes(YavruDosyası));
         }
+
+        // Once downloaded, the program starts without the site too.
+        SiteyiKullan("http://127.0.0.1:" + BoşPort() + "/");
+        List<string> Mesajlar = null;
+        string Çevrimdışı = ÇıktıyıYakala(() => Mesajlar = Yanıtla(() => Harici_Program.Program("Thp", "")), Yazılan => Yazılan.Contains("Thp "));
+        Assert.Contains("Thp -|dradeto|", Çevrimdışı);
+        Assert.Empty(Mesajlar);
     }
 
     [Fact]
