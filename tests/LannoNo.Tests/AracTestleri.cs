@@ -42,7 +42,7 @@ public class AracTestleri : Test
 
         F.CmbBoyut.SelectedItem = "300 x 250";
         Assert.Equal(new Size(300, 250), Önizleme.Image.Size);
-        Assert.Equal(new Size(150, 166), Önizleme.Size);
+        Assert.Equal(new Size(150, 125), Önizleme.Size);
         Assert.InRange(((Bitmap)Önizleme.Image).GetPixel(0, 0).A, 250, 255);
         F.ChkKare.Checked = false;
         Assert.Equal(0, ((Bitmap)Önizleme.Image).GetPixel(0, 0).A);
@@ -50,9 +50,18 @@ public class AracTestleri : Test
 
         var Mesajlar = Yanıtla(F.BtnKaydet.PerformClick, Klasör + "sonuc.png");
         Mesajlar.AddRange(Yanıtla(F.BtnKaydet.PerformClick, Klasör + "sonuc.jpg"));
-        Assert.Equal(new[] { "Resim Kaydedildi.", "Resim Kaydedildi." }, Mesajlar);
+        Mesajlar.AddRange(Yanıtla(F.BtnKaydet.PerformClick, Klasör + "sonuc.ico"));
+        Assert.Equal(new[] { "Resim Kaydedildi.", "Resim Kaydedildi.", "Resim Kaydedildi." }, Mesajlar);
         Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, Baş(Klasör + "sonuc.png", 4));
         Assert.Equal(new byte[] { 0xFF, 0xD8 }, Baş(Klasör + "sonuc.jpg", 2));
+        // An icon file: its header, one 32-bit entry (0 stands for a side of 256 and over), and the
+        // picture after the entry.
+        byte[] Simge = File.ReadAllBytes(Klasör + "sonuc.ico");
+        Assert.Equal(new byte[] { 0, 0, 1, 0, 1, 0, 0, 250, 0, 0, 1, 0, 32, 0 }, Simge.Take(14).ToArray());
+        Assert.Equal(Simge.Length - 22, BitConverter.ToInt32(Simge, 14));
+        Assert.Equal(22, BitConverter.ToInt32(Simge, 18));
+        using (Image Okunan = Image.FromStream(new MemoryStream(Simge, 22, Simge.Length - 22)))
+            Assert.Equal(new Size(300, 250), Okunan.Size);
         F.Close();
     }
 

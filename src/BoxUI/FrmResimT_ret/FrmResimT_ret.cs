@@ -40,14 +40,36 @@ namespace BoxUI.FrmResimTüret
                         RIzle.Image.Save(dosya, ImageFormat.Bmp);
                         break;
                     case ".ico":
-                        RIzle.Image.Save(dosya, ImageFormat.Icon);
+                        // There is no icon encoder, so the icon file is written around the PNG
+                        // data: its header and one 32-bit entry, where 0 stands for a side of 256
+                        // and over.
+                        using (var Png = new MemoryStream())
+                        using (var Yaz = new BinaryWriter(File.Create(dosya)))
+                        {
+                            RIzle.Image.Save(Png, ImageFormat.Png);
+                            // Reserved, type 1 (icon), one picture.
+                            Yaz.Write((short)0);
+                            Yaz.Write((short)1);
+                            Yaz.Write((short)1);
+                            Yaz.Write((byte)(RIzle.Image.Width < 256 ? RIzle.Image.Width : 0));
+                            Yaz.Write((byte)(RIzle.Image.Height < 256 ? RIzle.Image.Height : 0));
+                            // No palette, reserved, one plane, 32 bits, the data's length and where
+                            // it starts, right after these 22 bytes.
+                            Yaz.Write((short)0);
+                            Yaz.Write((short)1);
+                            Yaz.Write((short)32);
+                            Yaz.Write((int)Png.Length);
+                            Yaz.Write(22);
+                            Png.WriteTo(Yaz.BaseStream);
+                        }
                         break;
                     case ".jpg":
                     case ".jpeg":
                         RIzle.Image.Save(dosya, ImageFormat.Jpeg);
                         break;
                     default:
-                        break;
+                        MessageBox.Show("Bu uzantıyla kaydedilemez! Resim kaydedilmedi.");
+                        return;
                 }
                 MessageBox.Show("Resim Kaydedildi.");
             }
@@ -55,6 +77,8 @@ namespace BoxUI.FrmResimTüret
 
         void ÖnIzlemeyiGöster()
         {
+            if (SeçilenImg != null)
+                SeçilenImg.Dispose();
             SeçilenImg = new Bitmap(RsEn, RsBoy);
             var G = System.Drawing.Graphics.FromImage(SeçilenImg);
             var r1 = new Rectangle(0, 0, RsEn, RsBoy);
@@ -66,6 +90,7 @@ namespace BoxUI.FrmResimTüret
             if (ChkTüm.Checked)
                 r2 = new Rectangle(0, 0, Resim.Width , Resim.Height );
             G.DrawImage(Resim, r1, r2, GraphicsUnit.Pixel);
+            G.Dispose();
 
             var g2 = new Bitmap(RsEn, RsBoy);
             var G2 = System.Drawing.Graphics.FromImage(g2);
@@ -77,7 +102,12 @@ namespace BoxUI.FrmResimTüret
                 G2.FillPie(b, r, 0f, 360f);
             else
                 G2.FillRectangle(b, r);
+            G2.Dispose();
+            b.Dispose();
+            var Eski = RIzle.Image;
             RIzle.Image = g2;
+            if (Eski != null)
+                Eski.Dispose();
         }
 
         private void BtnEksi_Click(object sender, EventArgs e)
@@ -164,7 +194,11 @@ namespace BoxUI.FrmResimTüret
 
         void KaynakTasarim(string Dosya)
         {
-            Resim = new Bitmap(Dosya);
+            // A copy is kept, so the file is not locked while the form is open.
+            if (Resim != null)
+                Resim.Dispose();
+            using (var Kaynak = new Bitmap(Dosya))
+                Resim = new Bitmap(Kaynak);
             int En = 0;
             if (Resim.Width > Resim.Height)
                 En = Resim.Width;
@@ -213,16 +247,16 @@ namespace BoxUI.FrmResimTüret
                     RSeç.Height = RKutu.Height;
                     RSeç.Width = RSeç.Height * RsEn / RsBoy;
                 }
-                // Preview sizes beyond 150x200 are scaled into that area and stretched. For
-                // 1920x1080 the preview box is 150 x 112.
+                // Preview sizes beyond 150x200 are scaled into that area, keeping their aspect, and
+                // stretched. For 1920x1080 the preview box is 150 x 84.
                 if (RsEn > 150 | RsBoy > 200)
                 {
                     if (RsEn == RsBoy)
                         RIzle.Size = new Size(150, 150);
                     else if (RsEn > RsBoy)
-                        RIzle.Size = new Size(150, 200 * RsBoy / RsEn);
+                        RIzle.Size = new Size(150, 150 * RsBoy / RsEn);
                     else if (RsEn < RsBoy)
-                        RIzle.Size = new Size(150 * RsEn / RsBoy, 200);
+                        RIzle.Size = new Size(200 * RsEn / RsBoy, 200);
                     RIzle.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
                 else
@@ -242,7 +276,7 @@ namespace BoxUI.FrmResimTüret
         {
             if (ChkTüm.Checked)
             {
-                RSeç.Size = this.Size;
+                RSeç.Size = RKutu.Size;
                 SeçimiKonumlandir();
                 SeçimiGöster();
             }
@@ -299,6 +333,7 @@ namespace BoxUI.FrmResimTüret
                 var r1 = new Rectangle(0, 0, RSeç.Width, RSeç.Height);
                 var r2 = new Rectangle(Convert.ToInt32(RSeç.Left * Ölçek), Convert.ToInt32(RSeç.Top * Ölçek),Convert.ToInt32(RSeç.Width * Ölçek), Convert.ToInt32(RSeç.Height * Ölçek));
                 G.DrawImage(Resim, r1, r2, GraphicsUnit.Pixel);
+                G.Dispose();
 
                 var g2 = new Bitmap(RSeç.Width, RSeç.Height);
                 var G2 = System.Drawing.Graphics.FromImage(g2);
@@ -308,8 +343,14 @@ namespace BoxUI.FrmResimTüret
                     G2.FillPie(b, r, 0f, 360f);
                 else
                     G2.FillRectangle(b, r);
+                G2.Dispose();
+                b.Dispose();
+                m.Dispose();
 
+                var Eski = RSeç.Image;
                 RSeç.Image = g2;
+                if (Eski != null)
+                    Eski.Dispose();
             }
         }
 
