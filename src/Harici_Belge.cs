@@ -31,15 +31,17 @@ class Harici_Belge {
 				Genel.KlasörOluştur(Path.GetDirectoryName(YerelDosya));
 				Genel.DosyaSil(YerelDosya);
 				dw.DownloadFileCompleted += new AsyncCompletedEventHandler(Yükleme_Bitti);
-				dw.DownloadFileAsync(new Uri(Uzak), YerelDosya);
+				dw.DownloadFileAsync(new Uri(Uzak), YerelDosya, YerelDosya);
 			}
 			catch { }
 		}
 		else Process.Start(YerelDosya);
 	}
 
+	// Each download carries its own path, so a second request before the first ends opens its own file.
 	static void Yükleme_Bitti(object sender, AsyncCompletedEventArgs e) {
-		if(Genel.DosyaVar(YerelDosya)) Process.Start(YerelDosya);
-		else Genel.Uyar(Belge + " isimli dosya indirilemedi!" + "\n\nİnternet bağlantınızın en azından bir seferlik sorunsuz olması gerekir.", "Hata", "");
+		string İnen = (string)e.UserState;
+		if(e.Error == null && !e.Cancelled && Genel.DosyaVar(İnen)) Process.Start(İnen);
+		else Genel.Uyar(Path.GetFileName(İnen) + " isimli dosya indirilemedi!" + "\n\nİnternet bağlantınızın en azından bir seferlik sorunsuz olması gerekir.", "Hata", "");
 	}
 }
