@@ -170,12 +170,18 @@ namespace LannoNo
             }
         }
 
+        ContextMenuStrip CmAçılır;
+
         /// <summary>
-        /// Builds a fresh popup around the shared sub-items. An unknown Tip gives an empty strip.
+        /// Fills the one popup, made on first use and kept with the form, with the shared
+        /// sub-items. An unknown Tip gives an empty strip.
         /// </summary>
         ContextMenuStrip ContextMenuAyarla(string Tip)
         {
-            var P = new ContextMenuStrip();
+            if (CmAçılır == null)
+                CmAçılır = new ContextMenuStrip(components);
+            var P = CmAçılır;
+            P.Items.Clear();
             switch (Tip)
             {
                 case "KKM":
