@@ -42,6 +42,10 @@ class Harici_Belge {
 	static void Yükleme_Bitti(object sender, AsyncCompletedEventArgs e) {
 		string İnen = (string)e.UserState;
 		if(e.Error == null && !e.Cancelled && Genel.DosyaVar(İnen)) Process.Start(İnen);
-		else Genel.Uyar(Path.GetFileName(İnen) + " isimli dosya indirilemedi!" + "\n\nİnternet bağlantınızın en azından bir seferlik sorunsuz olması gerekir.", "Hata", "");
+		else {
+			// What a failed download left is no document, so it is not opened next time either.
+			Genel.DosyaSil(İnen);
+			Genel.Uyar(Path.GetFileName(İnen) + " isimli dosya indirilemedi!" + "\n\nİnternet bağlantınızın en azından bir seferlik sorunsuz olması gerekir.", "Hata", "");
+		}
 	}
 }
