@@ -21,7 +21,12 @@ public class FrmDönüştür : Form
 		if (Dosya == "") return;
 		try
 		{
-			Resim = Image.FromFile(Dosya);
+			// A copy is kept, so the file is not locked while the form is open.
+			using (Image Kaynak = Image.FromFile(Dosya))
+			{
+				if (Resim != null) Resim.Dispose();
+				Resim = new Bitmap(Kaynak);
+			}
 			TxtDosya.Text = Dosya;
 			BtnDönüştür.Enabled = true;
 		}
@@ -36,7 +41,10 @@ public class FrmDönüştür : Form
 		if (Hedef == "") return;
 		try
 		{
-			Resim.Save(Hedef, Biçimler[CmbBiçim.SelectedIndex]);
+			if (Biçimler[CmbBiçim.SelectedIndex].Equals(ImageFormat.Icon))
+				Ek.SimgeKaydet(Resim, Hedef);
+			else
+				Resim.Save(Hedef, Biçimler[CmbBiçim.SelectedIndex]);
 			Genel.Uyar("Dosya dönüştürüldü.", "Bilgi", "");
 		}
 		catch (Exception Hata)

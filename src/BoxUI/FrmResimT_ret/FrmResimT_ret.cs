@@ -40,28 +40,7 @@ namespace BoxUI.FrmResimTüret
                         RIzle.Image.Save(dosya, ImageFormat.Bmp);
                         break;
                     case ".ico":
-                        // There is no icon encoder, so the icon file is written around the PNG
-                        // data: its header and one 32-bit entry, where 0 stands for a side of 256
-                        // and over.
-                        using (var Png = new MemoryStream())
-                        using (var Yaz = new BinaryWriter(File.Create(dosya)))
-                        {
-                            RIzle.Image.Save(Png, ImageFormat.Png);
-                            // Reserved, type 1 (icon), one picture.
-                            Yaz.Write((short)0);
-                            Yaz.Write((short)1);
-                            Yaz.Write((short)1);
-                            Yaz.Write((byte)(RIzle.Image.Width < 256 ? RIzle.Image.Width : 0));
-                            Yaz.Write((byte)(RIzle.Image.Height < 256 ? RIzle.Image.Height : 0));
-                            // No palette, reserved, one plane, 32 bits, the data's length and where
-                            // it starts, right after these 22 bytes.
-                            Yaz.Write((short)0);
-                            Yaz.Write((short)1);
-                            Yaz.Write((short)32);
-                            Yaz.Write((int)Png.Length);
-                            Yaz.Write(22);
-                            Png.WriteTo(Yaz.BaseStream);
-                        }
+                        Ek.SimgeKaydet(RIzle.Image, dosya);
                         break;
                     case ".jpg":
                     case ".jpeg":
