@@ -139,7 +139,7 @@ class GününSözü {
 		SozEkle("Aristo","Alçakta olan kimse düşmekten korkmaz.");
 	}
 
-	public static void GününGözü(Label L) {
+	public static void GününSözünüYaz(Label L) {
 		Sözler = new string[] { };
 		KimSöyledi = new string[] { };
 		SözleriEkle();

@@ -77,10 +77,10 @@ namespace LannoNo
         private void FrmAna_Load(object sender, EventArgs e)
         {
             Icon = Properties.Resources.dradeto;
-            GününSözü.GününGözü(LblGününSözü);
+            GününSözü.GününSözünüYaz(LblGününSözü);
             // Centers the quote over a fixed band. A width of 116 gives Left = 85 + (316 - 116) /
-            // 2 = 185. The width is only final after GününGözü has set the text, since AutoSize is
-            // on.
+            // 2 = 185. The width is only final after GününSözünüYaz has set the text, since
+            // AutoSize is on.
             LblGününSözü.Left = 85 + (316 - LblGününSözü.Width) / 2;
 
             // The sub-items must exist before DiğerMenüOluştur attaches them to their parent
