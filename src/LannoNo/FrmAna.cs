@@ -12,7 +12,7 @@ namespace LannoNo
         internal Label LblLisans_Unvan;
         internal Label LblLisans_Ad;
         internal Label LblGün;
-        int LblX, LblY;
+        int TutmaX, TutmaY;
         Panel Pnl_Lisans;
         ToolTip TBilgi;
         Button BtnYardim;
@@ -56,7 +56,7 @@ namespace LannoNo
             MnKKM_2.MouseDown += MnKKM_2_MouseDown;
 
             MnKarDağitimTablosu = new ToolStripMenuItem { Name = "MnKarDağitim", Text = "Kâr Dağıtım Tablosu", Image = Menuler.ImgAl("excel_2") };
-            MnKarDağitimTablosu.MouseDown += MnKarDağitim_Click;
+            MnKarDağitimTablosu.MouseDown += MnKarDağitim_MouseDown;
         }
 
         void MnKKM_1_MouseDown(object sender, MouseEventArgs e)
@@ -69,7 +69,7 @@ namespace LannoNo
             Harici_Program.Program("Mevduat_2", "");
         }
 
-        void MnKarDağitim_Click(object sender, EventArgs e)
+        void MnKarDağitim_MouseDown(object sender, EventArgs e)
         {
             Harici_Belge.Dosya("Kar_Dağitim.xlsx", "Excel");
         }
@@ -457,8 +457,8 @@ namespace LannoNo
         /// </summary>
         void Btn_0_MouseDown(object sender, MouseEventArgs e)
         {
-            var Z_ = sender as Button;
-            string ToolTipMenuAdı = TBilgi.GetToolTip(Z_).Replace("&", "");
+            var Düğme = sender as Button;
+            string ToolTipMenuAdı = TBilgi.GetToolTip(Düğme).Replace("&", "");
             switch (ToolTipMenuAdı)
             {
                 case "Diğer İşlemler":
@@ -538,31 +538,31 @@ namespace LannoNo
         }
 
         /// <summary>
-        /// Drags the borderless window. While the left button is held, LblX/LblY keep the grab
-        /// point. A value of 0 means no grab point has been taken yet, so the first move only
-        /// records it.
+        /// Drags the borderless window. While the left button is held, TutmaX/TutmaY keep the
+        /// grab point. A value of 0 means no grab point has been taken yet, so the first move
+        /// only records it.
         /// </summary>
         void FrmAna_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                if (LblX == 0)
+                if (TutmaX == 0)
                 {
-                    LblX = e.X;
-                    LblY = e.Y;
+                    TutmaX = e.X;
+                    TutmaY = e.Y;
                 }
                 else
                 {
                     // The window is kept on the primary screen. For example, with a screen width
                     // of 1920 and a form width of 454, Left is clamped to the range 0..1466.
-                    Left += e.X - LblX;
+                    Left += e.X - TutmaX;
                     if (Left < 0)
                         Left = 0;
                     else
                     if (Left + Width > Screen.PrimaryScreen.Bounds.Width)
                         Left = Screen.PrimaryScreen.Bounds.Width - Width;
 
-                    Top += e.Y - LblY;
+                    Top += e.Y - TutmaY;
                     if (Top < 0)
                         Top = 0;
                     else
@@ -576,7 +576,7 @@ namespace LannoNo
                 {
                     // Releasing the button clears the grab point, so the next drag takes a new
                     // one.
-                    LblX = LblY = 0;
+                    TutmaX = TutmaY = 0;
 
                     string B = "";
                     if (e.Y > 90 && e.Y < 122 && e.X > 395 && e.X < 430)
