@@ -235,8 +235,8 @@ public class FrmGüvenliSil : Form
 			byte[] Bytes1 = new byte[1];
 			File.WriteAllBytes(TamAd, Bytes1);
 			Random R = new Random();
-			String Yemin = R.Next(1, 999999).ToString() + "." + R.Next(1, 999).ToString();
-			String Yeni = Path.GetDirectoryName(TamAd) + "\\" + Yemin;
+			String RastgeleAd = R.Next(1, 999999).ToString() + "." + R.Next(1, 999).ToString();
+			String Yeni = Path.GetDirectoryName(TamAd) + "\\" + RastgeleAd;
 			File.Move(TamAd, Yeni);
 			Genel.DosyaSil(Yeni);
 		}
@@ -399,8 +399,8 @@ public class FrmGüvenliSil : Form
 		Random R = new Random();
 		while (true)
 		{
-			String Yemin = R.Next(1, 598712345).ToString() + "." + R.Next(1, 999).ToString();
-			String Yeni = Driver + "\\" + TempKlasör + "\\" + Yemin;
+			String RastgeleAd = R.Next(1, 598712345).ToString() + "." + R.Next(1, 999).ToString();
+			String Yeni = Driver + "\\" + TempKlasör + "\\" + RastgeleAd;
 			// A new random name is drawn until it does not match any existing file in the
 			// temporary folder.
 			if (!Genel.DosyaVar(Yeni))
@@ -475,7 +475,7 @@ public class FrmGüvenliSil : Form
 		Grafik.Dispose();
 	}
 
-	private void BtnTrama_Click(object sender, System.EventArgs e)	{
+	private void BtnTara_Click(object sender, System.EventArgs e)	{
 		KazinacakDiskleriSeç();
 	}
 	private void LstHd_SelectedIndexChanged(object sender, System.EventArgs e)	{
@@ -512,7 +512,7 @@ public class FrmGüvenliSil : Form
 	internal TabPage TabPage4;
 	internal GroupBox Grp_4;
 	internal Label Label1;
-	internal Button BtnTrama;
+	internal Button BtnTara;
 	internal CheckedListBox LstHd;
 	internal Label Label5;
 	internal TabPage TabPage5;
@@ -540,7 +540,7 @@ public class FrmGüvenliSil : Form
 		TBilgi = new ToolTip(components);
 		BtnArti = new Button();
 		BtnEksi = new Button();
-		BtnTrama = new Button();
+		BtnTara = new Button();
 		ChkSonra = new CheckBox();
 		TabControl1 = new TabControl();
 		TabPage1 = new TabPage();
@@ -615,27 +615,27 @@ public class FrmGüvenliSil : Form
 		TBilgi.SetToolTip(BtnEksi, "Tüm Seçimleri Kaldır");
 		BtnEksi.UseVisualStyleBackColor = true;
 		BtnEksi.Click += BtnArti_Click;
-		// BtnTrama
-		BtnTrama.AutoSize = true;
-		BtnTrama.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-		BtnTrama.Cursor = Cursors.Hand;
-		BtnTrama.FlatAppearance.BorderColor = Color.Gainsboro;
-		BtnTrama.FlatAppearance.MouseDownBackColor = Color.FromArgb(128, 128, 255);
-		BtnTrama.FlatAppearance.MouseOverBackColor = Color.FromArgb(192, 255, 255);
-		BtnTrama.Image = (Image)resources.GetObject("BtnTrama.Image");
-		BtnTrama.ImeMode = ImeMode.NoControl;
-		BtnTrama.Location = new Point(403, 9);
-		BtnTrama.Margin = new Padding(1);
-		BtnTrama.Name = "BtnTrama";
-		BtnTrama.Size = new Size(89, 24);
-		BtnTrama.TabIndex = 97;
-		BtnTrama.TabStop = false;
-		BtnTrama.Text = "Tekrar Tara";
-		BtnTrama.TextImageRelation = TextImageRelation.TextBeforeImage;
-		TBilgi.SetToolTip(BtnTrama, "Usb Eklenmiş/Çıkarılmış Olabilir");
-		BtnTrama.UseCompatibleTextRendering = true;
-		BtnTrama.UseVisualStyleBackColor = true;
-		BtnTrama.Click += BtnTrama_Click;
+		// BtnTara
+		BtnTara.AutoSize = true;
+		BtnTara.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+		BtnTara.Cursor = Cursors.Hand;
+		BtnTara.FlatAppearance.BorderColor = Color.Gainsboro;
+		BtnTara.FlatAppearance.MouseDownBackColor = Color.FromArgb(128, 128, 255);
+		BtnTara.FlatAppearance.MouseOverBackColor = Color.FromArgb(192, 255, 255);
+		BtnTara.Image = (Image)resources.GetObject("BtnTara.Image");
+		BtnTara.ImeMode = ImeMode.NoControl;
+		BtnTara.Location = new Point(403, 9);
+		BtnTara.Margin = new Padding(1);
+		BtnTara.Name = "BtnTara";
+		BtnTara.Size = new Size(89, 24);
+		BtnTara.TabIndex = 97;
+		BtnTara.TabStop = false;
+		BtnTara.Text = "Tekrar Tara";
+		BtnTara.TextImageRelation = TextImageRelation.TextBeforeImage;
+		TBilgi.SetToolTip(BtnTara, "Usb Eklenmiş/Çıkarılmış Olabilir");
+		BtnTara.UseCompatibleTextRendering = true;
+		BtnTara.UseVisualStyleBackColor = true;
+		BtnTara.Click += BtnTara_Click;
 		// ChkSonra
 		ChkSonra.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
 		ChkSonra.AutoSize = true;
@@ -873,7 +873,7 @@ public class FrmGüvenliSil : Form
 		TabPage4.UseVisualStyleBackColor = true;
 		// Grp_4
 		Grp_4.Controls.Add(Label1);
-		Grp_4.Controls.Add(BtnTrama);
+		Grp_4.Controls.Add(BtnTara);
 		Grp_4.Controls.Add(LstHd);
 		Grp_4.Controls.Add(Label5);
 		Grp_4.Location = new Point(10, 3);
