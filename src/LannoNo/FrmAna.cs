@@ -102,10 +102,9 @@ namespace LannoNo
                 DüğmeBul(S).Visible = false;
 
             Menuler.MenuleriÖğren();
-            var mrS = Menuler.Mn;
-            for (int t = 0; t < mrS.Length; t++)
+            for (int t = 0; t < Menuler.Mn.Length; t++)
             {
-                var Mr = mrS[t];
+                var Mr = Menuler.Mn[t];
                 if (Mr.Kategori == 0) // Düğme1
                 {
                     var B = DüğmeBul(Mr.Konum);
@@ -203,19 +202,18 @@ namespace LannoNo
         void DiğerMenüOluştur()
         {
             Menuler.MenuleriÖğren();
-            var mrF = Menuler.Mn;
             CmDiğer.Items.Clear();
 
             ToolStripMenuItem Mn2;
-            for (int i = 0; i < mrF.Length; i++)
+            for (int i = 0; i < Menuler.Mn.Length; i++)
             {
                 // An entry named "Ayraç" becomes a separator. It still takes up an index, so the
                 // index alignment with Menuler.Mn holds.
-                if (mrF[i].Ad == "Ayraç")
+                if (Menuler.Mn[i].Ad == "Ayraç")
                     CmDiğer.Items.Add(new ToolStripSeparator());
                 else
                 {
-                    Mn2 = new ToolStripMenuItem { Name = "Mn" + mrF[i].Konum, Text = mrF[i].Ad, Image = Menuler.ImgAl(mrF[i].Simge) };
+                    Mn2 = new ToolStripMenuItem { Name = "Mn" + Menuler.Mn[i].Konum, Text = Menuler.Mn[i].Ad, Image = Menuler.ImgAl(Menuler.Mn[i].Simge) };
                     Mn2.MouseDown += DiğerMenu_MouseDown;
 
                     if (!string.IsNullOrEmpty(Mn2.Text))
