@@ -81,11 +81,6 @@ using System.Runtime.Serialization.Formatters.Binary;
       Mn[27].Göster = false;
     }
 
-    public static void MenuleriÖğren()
-    {
-      MenüleriOku();
-    }
-
     public static void MenüleriOku()
     {
       string DosyaAdı = PrgA.ÇalişmaKlasörü + "Menu.Ini";

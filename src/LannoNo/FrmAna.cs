@@ -101,7 +101,7 @@ namespace LannoNo
             for (int S = 0; S < 16; S++)
                 DüğmeBul(S).Visible = false;
 
-            Menuler.MenuleriÖğren();
+            Menuler.MenüleriOku();
             for (int t = 0; t < Menuler.Mn.Length; t++)
             {
                 var Mr = Menuler.Mn[t];
@@ -201,7 +201,7 @@ namespace LannoNo
         /// </summary>
         void DiğerMenüOluştur()
         {
-            Menuler.MenuleriÖğren();
+            Menuler.MenüleriOku();
             CmDiğer.Items.Clear();
 
             ToolStripMenuItem Mn2;
