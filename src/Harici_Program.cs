@@ -4,8 +4,7 @@ using System.Windows.Forms;
 
 class Harici_Program {
 	public static string KökÖğren() {
-		string Yer = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Dradeto\\LannoNo\\Yavru\\";
-		return Yer;
+		return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Dradeto\\LannoNo\\Yavru\\";
 	}
 
 	public static void Program(string Program, string Parametre = "") {
@@ -72,8 +71,7 @@ class Harici_Program {
 	static void GoogleRating(string Uygulama) {
 		try {
 			WebClient wc = new WebClient();
-			string Rat = Dradeto_Adres.ŞirketRating + Uygulama;
-			string Recv = Genel.ByteMetneÇevir(wc.DownloadData(Rat));
+			wc.DownloadData(Dradeto_Adres.ŞirketRating + Uygulama);
 		}
 		catch { }
 	}

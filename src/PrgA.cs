@@ -117,8 +117,7 @@ class PrgA {
 	static void GüncelVersiyonKontrolü(Form F) {
 		WebClient wc = new WebClient();
 		try {
-			string Emülatör = Application.ProductName;
-			byte[] Byt = wc.DownloadData(Dradeto_Adres.UrlKök + Emülatör + "/md5.txt");
+			byte[] Byt = wc.DownloadData(Dradeto_Adres.UrlKök + Application.ProductName + "/md5.txt");
 			if(Byt != null) {
 				if(Genel.ByteMetneÇevir(Byt) != Genel.HashHesapla(Application.ExecutablePath, "Md5", "Hex")) {
 					if(F != null) {
