@@ -232,8 +232,7 @@ public class FrmGüvenliSil : Form
 			Süreç_2.Visible = false;
 			// After the passes the file is shrunk to a single byte and given a random name before
 			// deletion, so neither its size nor its name stays with the last directory entry.
-			byte[] Bytes1 = new byte[1];
-			File.WriteAllBytes(TamAd, Bytes1);
+			File.WriteAllBytes(TamAd, new byte[1]);
 			Random R = new Random();
 			String RastgeleAd = R.Next(1, 999999).ToString() + "." + R.Next(1, 999).ToString();
 			String Yeni = Path.GetDirectoryName(TamAd) + "\\" + RastgeleAd;
@@ -338,8 +337,7 @@ public class FrmGüvenliSil : Form
 	void KazinacakDiskleriSeç()	{
 		BtnIleri.Enabled = false;
 		LstHd.Items.Clear();
-		DriveInfo[] Driverlar = DriveInfo.GetDrives();
-		foreach (DriveInfo Driver in Driverlar)
+		foreach (DriveInfo Driver in DriveInfo.GetDrives())
 		{
 			if (Driver.IsReady && (Driver.DriveType == DriveType.Fixed | Driver.DriveType == DriveType.Removable))
 			{
