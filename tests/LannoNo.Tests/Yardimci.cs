@@ -22,6 +22,13 @@ public abstract class Test
     {
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", GeçiciKlasör());
         Genel.KlasörOluştur(PrgA.ÇalişmaKlasörü);
+        // The runner unloads this domain after the last test, and Mono aborts its threads. The
+        // downloads leave timers behind that the timer scheduler has not sorted yet; an abort that
+        // reaches it while it sorts them hangs the run. A timer due at once makes it sort them first.
+        AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+        {
+            using (new System.Threading.Timer(_ => { }, null, 0, Timeout.Infinite)) Thread.Sleep(200);
+        };
     }
 
     /// <summary>Calls a member the code keeps private, as the program's own code calls it.</summary>
